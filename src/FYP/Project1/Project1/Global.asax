@@ -1,0 +1,1 @@
+<%@ Application Inherits="Project1.MvcApplication" %>
