@@ -1,0 +1,47 @@
+// Stand-in for the SQL Server provider of the original Database1: EF6 builds its SQL with
+// System.Data.SQLite.EF6 and runs it on Mono's own SQLite provider (Mono.Data.Sqlite).
+using System;
+using System.Data.Common;
+using System.Data.Entity;
+using System.Data.Entity.Core.Common;
+using System.Data.Entity.Core.Common.CommandTrees;
+using System.Data.SQLite.EF6;
+
+namespace Project1.Models
+{
+    public class SqliteConfiguration : DbConfiguration
+    {
+        public SqliteConfiguration()
+        {
+            SetProviderServices("Mono.Data.Sqlite", new SqliteServices());
+        }
+    }
+
+    public class SqliteServices : DbProviderServices
+    {
+        DbProviderServices sql = (DbProviderServices)((IServiceProvider)SQLiteProviderFactory.Instance).GetService(typeof(DbProviderServices));
+
+        protected override string GetDbProviderManifestToken(DbConnection connection)
+        {
+            return "ISO8601";
+        }
+        protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
+        {
+            return sql.GetProviderManifest(manifestToken);
+        }
+        protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
+        {
+            DbCommand s = sql.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
+            DbCommand c = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateCommand();
+            c.CommandText = s.CommandText.Replace("last_rows_affected()", "changes()");
+            foreach (DbParameter p in s.Parameters)
+            {
+                DbParameter q = c.CreateParameter();
+                q.ParameterName = p.ParameterName;
+                q.Value = p.Value;
+                c.Parameters.Add(q);
+            }
+            return CreateCommandDefinition(c);
+        }
+    }
+}
