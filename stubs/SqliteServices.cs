@@ -1,5 +1,4 @@
-// Stand-in for the SQL Server provider of the original Database1: EF6 builds its SQL with
-// System.Data.SQLite.EF6 and runs it on Mono's own SQLite provider (Mono.Data.Sqlite).
+// Stand-in for Database1's SQL Server provider: System.Data.SQLite.EF6's SQL run on Mono.Data.Sqlite.
 using System;
 using System.Data.Common;
 using System.Data.Entity;
