@@ -1,5 +1,6 @@
 using Project1.Models;
 using System;
+using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 
@@ -38,7 +39,7 @@ namespace Project1.Controllers
             User u = new User();
             string name = Request["Name"];
             string password = Request["Email"];
-            if(cx.Name==name && cx.Email == password)
+            if(cx.Users.Any(x => x.Name==name && x.Password == password))
             {
 
             }

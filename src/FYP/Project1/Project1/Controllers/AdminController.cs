@@ -34,7 +34,7 @@ namespace Industry.Controllers
         {
             if (file != null)
             {
-                string fileName = System.IO.Path.GetFileName(file.FileName);
+                string fileName = Guid.NewGuid() + System.IO.Path.GetExtension(file.FileName);
                 string path = Server.MapPath("~/Image/" + fileName);
                 file.SaveAs(path);
                 Item item = new Item();
@@ -62,10 +62,12 @@ namespace Industry.Controllers
             var item = cx.Items.First(x => x.Id == id);
             if (file != null)
             {
-                item.Price = float.Parse(Request["Price"]);
-                item.Description = Request["Description"];
-                cx.SaveChanges();
+                item.ImageUrl = Guid.NewGuid() + System.IO.Path.GetExtension(file.FileName);
+                file.SaveAs(Server.MapPath("~/Image/" + item.ImageUrl));
             }
+            item.Price = float.Parse(Request["Price"]);
+            item.Description = Request["Description"];
+            cx.SaveChanges();
             return RedirectToAction("Dashboard");
         }
         public ViewResult Delete(int id)

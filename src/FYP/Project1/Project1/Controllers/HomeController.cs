@@ -57,7 +57,7 @@ namespace Project1.Controllers
                 var password = user.password;
 
                 var check = cx.Users.Where(x => x.Email == username && x.Password == password);
-                if (check != null)
+                if (check.Any())
                 {
                     return RedirectToAction("Index");
                 }
