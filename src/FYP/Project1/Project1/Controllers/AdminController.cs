@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 
-namespace Industry.Controllers
+namespace Project1.Controllers
 {
     public class AdminController : Controller
     {
