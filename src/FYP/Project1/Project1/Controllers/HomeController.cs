@@ -17,28 +17,28 @@ namespace Project1.Controllers
         Database1Entities cx = new Database1Entities();
         public ActionResult MenShirts()
         {
-            var shirt = cx.Items.Where(x => x.Category == "Shirt");
-            return View(shirt.ToList());
+            var items = cx.Items.Where(x => x.Category == "Shirt");
+            return View(items.ToList());
         }
         public ActionResult MenShoes()
         {
-            var shirt = cx.Items.Where(x => x.Category == "Shoes");
-            return View(shirt.ToList());
+            var items = cx.Items.Where(x => x.Category == "Shoes");
+            return View(items.ToList());
         }
         public ActionResult MenRoundShirts()
         {
-            var shirt = cx.Items.Where(x => x.Category == "TShirt");
-            return View(shirt.ToList());
+            var items = cx.Items.Where(x => x.Category == "TShirt");
+            return View(items.ToList());
         }
         public ActionResult MenJens()
         {
-            var shirt = cx.Items.Where(x => x.Category == "Pent");
-            return View(shirt.ToList());
+            var items = cx.Items.Where(x => x.Category == "Pent");
+            return View(items.ToList());
         }
         public ActionResult MenWatchs()
         {
-            var shirt = cx.Items.Where(x => x.Category == "Watches");
-            return View(shirt.ToList());
+            var items = cx.Items.Where(x => x.Category == "Watches");
+            return View(items.ToList());
         }
         public ViewResult Detail(int id)
         {
