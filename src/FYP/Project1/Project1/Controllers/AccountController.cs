@@ -36,7 +36,6 @@ namespace Project1.Controllers
         public ActionResult In()
         {
             Database1Entities cx = new Database1Entities();
-            User u = new User();
             string name = Request["Name"];
             string password = Request["Email"];
             if(cx.Users.Any(x => x.Name==name && x.Password == password))
