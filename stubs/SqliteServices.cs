@@ -1,5 +1,4 @@
 // Stand-in for Database1's SQL Server provider: System.Data.SQLite.EF6's SQL run on Mono.Data.Sqlite.
-using System;
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Core.Common;
@@ -18,7 +17,7 @@ namespace Project1.Models
 
     public class SqliteServices : DbProviderServices
     {
-        DbProviderServices sql = (DbProviderServices)((IServiceProvider)SQLiteProviderFactory.Instance).GetService(typeof(DbProviderServices));
+        DbProviderServices sql = (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
 
         protected override string GetDbProviderManifestToken(DbConnection connection)
         {
