@@ -17,7 +17,7 @@ namespace Project1.Models
 
     public class SqliteServices : DbProviderServices
     {
-        DbProviderServices sql = (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
+        DbProviderServices sqlite = (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
 
         protected override string GetDbProviderManifestToken(DbConnection connection)
         {
@@ -25,21 +25,21 @@ namespace Project1.Models
         }
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
-            return sql.GetProviderManifest(manifestToken);
+            return sqlite.GetProviderManifest(manifestToken);
         }
         protected override DbCommandDefinition CreateDbCommandDefinition(DbProviderManifest providerManifest, DbCommandTree commandTree)
         {
-            DbCommand s = sql.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
-            DbCommand c = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateCommand();
-            c.CommandText = s.CommandText.Replace("last_rows_affected()", "changes()");
-            foreach (DbParameter p in s.Parameters)
+            DbCommand generated = sqlite.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
+            DbCommand command = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateCommand();
+            command.CommandText = generated.CommandText.Replace("last_rows_affected()", "changes()");
+            foreach (DbParameter p in generated.Parameters)
             {
-                DbParameter q = c.CreateParameter();
+                DbParameter q = command.CreateParameter();
                 q.ParameterName = p.ParameterName;
                 q.Value = p.Value;
-                c.Parameters.Add(q);
+                command.Parameters.Add(q);
             }
-            return CreateCommandDefinition(c);
+            return CreateCommandDefinition(command);
         }
     }
 }
